@@ -569,23 +569,23 @@ namespace DKC2_Entrance_Randomizer {
         /// Color fields stay in step.
         /// </summary>
         public static void ReformatColors() {
-            byte[] temp1 = PixelsToChangeDiddyClothes[0];
-            byte[] temp2 = PixelsToChangeDiddyClothes[1];
-            byte[] temp3 = PixelsToChangeDiddyClothes[2];
+            byte[] regular = PixelsToChangeDiddyClothes[0];
+            byte[] dimmed1 = PixelsToChangeDiddyClothes[1];
+            byte[] dimmed2 = PixelsToChangeDiddyClothes[2];
             // Each stored channel is 5 bits (0..31); shifting left by 3 scales it to 0..248 for
             // Color. Example: 0x1F,0x6,0x04 gives 248,48,32. A stored value above 31 would reach
             // 256 or more and make Color.FromArgb throw.
-            diddyReg = Color.FromArgb(temp1[0] << 3, temp1[1] << 3, temp1[2] << 3);
-            diddyDim1 = Color.FromArgb(temp2[0] << 3, temp2[1] << 3, temp2[2] << 3);
-            diddyDim2 = Color.FromArgb(temp3[0] << 3, temp3[1] << 3, temp3[2] << 3);
-            temp1 = PixelsToChangeDixieClothes[0];
-            temp2 = PixelsToChangeDixieClothes[1];
-            temp3 = PixelsToChangeDixieClothes[2];
+            diddyReg = Color.FromArgb(regular[0] << 3, regular[1] << 3, regular[2] << 3);
+            diddyDim1 = Color.FromArgb(dimmed1[0] << 3, dimmed1[1] << 3, dimmed1[2] << 3);
+            diddyDim2 = Color.FromArgb(dimmed2[0] << 3, dimmed2[1] << 3, dimmed2[2] << 3);
+            regular = PixelsToChangeDixieClothes[0];
+            dimmed1 = PixelsToChangeDixieClothes[1];
+            dimmed2 = PixelsToChangeDixieClothes[2];
             // Dixie's colours use the same 5-bit to 8-bit scaling as Diddy's. Example:
             // 0x1F,0x0B,0x12 gives 248,88,144.
-            DixieReg = Color.FromArgb(temp1[0] << 3, temp1[1] << 3, temp1[2] << 3);
-            DixieDim1 = Color.FromArgb(temp2[0] << 3, temp2[1] << 3, temp2[2] << 3);
-            DixieDim2 = Color.FromArgb(temp3[0] << 3, temp3[1] << 3, temp3[2] << 3);
+            DixieReg = Color.FromArgb(regular[0] << 3, regular[1] << 3, regular[2] << 3);
+            DixieDim1 = Color.FromArgb(dimmed1[0] << 3, dimmed1[1] << 3, dimmed1[2] << 3);
+            DixieDim2 = Color.FromArgb(dimmed2[0] << 3, dimmed2[1] << 3, dimmed2[2] << 3);
         }
 
         /// <summary>
